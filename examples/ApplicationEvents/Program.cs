@@ -27,10 +27,6 @@ application.Quitting();
 
 static void Print(string eventName, ICaAutomationEventArgs e)
 {
-    var enumerator = e.GetEnumerator();
-    while (enumerator.MoveNext())
-    {
-        string key = (string)enumerator.Current;
+    foreach (string key in e)
         Console.WriteLine($"{eventName}: {key} = {string.Join(", ", ((Array)e.Item(key)).Cast<object>())}");
-    }
 }
