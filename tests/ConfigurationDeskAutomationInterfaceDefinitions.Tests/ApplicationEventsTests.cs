@@ -48,7 +48,7 @@ public class ApplicationEventsTests
         this.events.BuildFinished += first;
         this.events.BuildFinished += e => this.received.Add("second");
 
-        this.events.BuildFinished -= first;
+        ComEventInterface.Get<ICaApplicationEvents>(this.application).BuildFinished -= first;
         this.application.BuildFinished(new CaAutomationEventArgs());
 
         Assert.Equal(new[] { "second" }, this.received);
