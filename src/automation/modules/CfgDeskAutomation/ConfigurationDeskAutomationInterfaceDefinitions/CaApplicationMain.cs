@@ -137,11 +137,9 @@ namespace torneTec.ToolAutomation.CfgDesk
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tempGUID = typeof(torneTec.ToolAutomation.CfgDesk.COMEvents.ICaApplicationEvents).GUID;
             this.connectionPointContainer.FindConnectionPoint(ref tempGUID, out
-            tempConnectionPoint);
-            this.connectionPoint = tempConnectionPoint;
+            this.connectionPoint);
             this.eventSinkHelpers = new ArrayList();
         }
 
